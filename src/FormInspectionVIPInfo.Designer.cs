@@ -228,6 +228,7 @@ namespace VipApplication
             this.textBoxStep.Size = new System.Drawing.Size(69, 19);
             this.textBoxStep.TabIndex = 53;
             this.textBoxStep.Text = "7";
+            this.textBoxStep.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBoxStep_KeyPress);
             // 
             // labelCenter
             // 
@@ -246,6 +247,7 @@ namespace VipApplication
             this.textBoxSmoothingPoint.Size = new System.Drawing.Size(69, 19);
             this.textBoxSmoothingPoint.TabIndex = 52;
             this.textBoxSmoothingPoint.Text = "4";
+            this.textBoxSmoothingPoint.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBoxSmoothingPoint_KeyPress);
             // 
             // labelValueFocusRate
             // 
@@ -264,6 +266,7 @@ namespace VipApplication
             this.textBoxMaskSpan.Size = new System.Drawing.Size(69, 19);
             this.textBoxMaskSpan.TabIndex = 51;
             this.textBoxMaskSpan.Text = "440";
+            this.textBoxMaskSpan.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBoxMaskSpan_KeyPress);
             // 
             // labelValueContrast
             // 
@@ -282,6 +285,7 @@ namespace VipApplication
             this.textBoxCoreMaskSpan.Size = new System.Drawing.Size(69, 19);
             this.textBoxCoreMaskSpan.TabIndex = 50;
             this.textBoxCoreMaskSpan.Text = "40";
+            this.textBoxCoreMaskSpan.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBoxCoreMaskSpan_KeyPress);
             // 
             // labelSmoothingPoint
             // 
@@ -320,6 +324,7 @@ namespace VipApplication
             this.textBoxCenterSpan.Size = new System.Drawing.Size(69, 19);
             this.textBoxCenterSpan.TabIndex = 48;
             this.textBoxCenterSpan.Text = "100";
+            this.textBoxCenterSpan.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBoxCenterSpan_KeyPress);
             // 
             // labelCenterSpan
             // 

@@ -126,6 +126,7 @@ namespace VipApplication
 
         private void setLocation()
         {
+            Location = new Point(Owner.Right, Owner.Top);
         }
 
         /// <summary>
@@ -373,9 +374,9 @@ namespace VipApplication
                 countCriteria = 5;		//閾値
                 areaCriteria = 10.0;	//規定サイズ
             }
-            // PASS needs fewer rows than countCriteria and every listed area below areaCriteria.
-            // With 5 and 10.0, that is at most 4 defects, each under 10.0.
-            tmpbool = (DefectListView.Rows.Count) < countCriteria;
+            // PASS needs no more rows than countCriteria and every listed area below areaCriteria.
+            // With 5 and 10.0, that is at most 5 defects, each under 10.0; with 0, no defect.
+            tmpbool = (DefectListView.Rows.Count) <= countCriteria;
 
             if (tmpbool)
             {
