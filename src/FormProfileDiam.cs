@@ -184,12 +184,12 @@ namespace VipApplication
 
             double dB = (double)this.trackBarB.Value / 10;
             double dC = (double)this.trackBarC.Value / 10;
-            double dD = (double)this.trackBarD.Value / 10;
+            double dD = (double)this.trackBarD.Value / 10 - MIN_ZONE_THICKNESS;
 
             // ゾーンが重ならないよう補正
             if (this.trackBarD.Visible == true)
             {
-                // C may equal D, because no minimum thickness is subtracted here.
+                // C stays at least the minimum thickness inside D, but it may equal B.
                 if (dC >= dD)
                 {
                     dC = dD;
