@@ -29,13 +29,15 @@ namespace VipApplication.Tests
             owner.Dispose();
         }
 
+        private static int pictureCount;
+
         /// <summary>
-        /// Draws a 640 x 480 grey picture into a file, its brightness a function of the distance
-        /// from (300, 250).
+        /// Draws a 640 x 480 grey picture into a file beside the tests, its brightness a function
+        /// of the distance from (300, 250).
         /// </summary>
         private static string Picture(Func<double, int> brightnessAt)
         {
-            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".png");
+            string file = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "picture" + ++pictureCount + ".png");
             using (Bitmap bitmap = new Bitmap(640, 480))
             {
                 for (int y = 0; y < 480; y++)
