@@ -166,7 +166,17 @@ namespace VipApplication
             vipImage.RenderToSurface(ref imageBuffer, IMAGE_WIDTH, IMAGE_HEIGHT, 0, 0, imageSizeX, imageSizeY);
 
             //暫定 imageBufferをCSV出力
-            WriteDumpCSV(imageBuffer);
+            // The dump is for debugging only: a folder it cannot be written to does not stop the test.
+            try
+            {
+                WriteDumpCSV(imageBuffer);
+            }
+            catch (UnauthorizedAccessException)
+            {
+            }
+            catch (IOException)
+            {
+            }
 
             //明るさ取得
             i = 0;
@@ -327,9 +337,10 @@ namespace VipApplication
             }
             double tmp = 0.0;
             // The edge change is expressed as a percentage of the contrast, then rounded and
-            // capped at 100. For example, maxRate 45 and contrast 60 give 75%.
+            // capped at 100. For example, maxRate 45 and contrast 60 give 75%. A contrast of 0
+            // gives Infinity, capped to 100 as well; a rate that is not a number (NaN) counts as 0.
             tmp = ((double)maxRate / contrast) * 100.0;
-            int focusRate = (int)Math.Round(tmp);
+            int focusRate = double.IsNaN(tmp) ? 0 : (int)Math.Round(Math.Min(tmp, 100.0));
             if (focusRate > 100)
             {
                 focusRate = 100;
