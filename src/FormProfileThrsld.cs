@@ -91,7 +91,8 @@ namespace VipApplication {
 
         /// <summary>
         /// Copies every box and check box into the zone. A disabled box is still parsed and saved,
-        /// so a switched-off limit still needs a valid number.
+        /// so a switched-off limit still needs a valid number. A box that does not parse keeps the
+        /// dialog open.
         /// </summary>
         private void btnOk_Click(object sender, EventArgs e) {
             int num = 0;
@@ -99,8 +100,8 @@ namespace VipApplication {
                 // Fields are written in order. If a parse fails partway, the fields before it keep
                 // their new values and the ones after it keep their old ones.
                 this.profile.getZone(this.zoneIndex).m_wsProfileZoneName = this.txtZoneName.Text;
-                // An empty box makes int.Parse throw FormatException, which the catch below
-                // swallows.
+                // An empty box makes int.Parse throw FormatException, and a number too large for an
+                // int OverflowException; the catch below then keeps the dialog open.
                 num = int.Parse(this.txtFailIfDefectDiamGreaterThen.Text);
                 this.profile.getZone(this.zoneIndex).m_dFailAnyParticleAreaGreaterThan = num;
                 num = int.Parse(this.txtExcludeIfDefectDiamLessThen.Text);
@@ -152,12 +153,15 @@ namespace VipApplication {
                 }
 
             } catch (FormatException) {
+                this.DialogResult = DialogResult.None;
+            } catch (OverflowException) {
+                this.DialogResult = DialogResult.None;
             }
         }
 
         /// <summary>
-        /// Closing is handled by the button's DialogResult of Cancel. Nothing has been written to
-        /// the zone at this point, so there is nothing to undo.
+        /// Closing is handled by the button's DialogResult of Cancel. Nothing is undone: only an OK
+        /// that stopped at a box that did not parse has written to the zone, up to that box.
         /// </summary>
         private void btnCancel_Click(object sender, EventArgs e) {
         }

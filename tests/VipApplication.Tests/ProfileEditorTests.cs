@@ -188,6 +188,7 @@ namespace VipApplication.Tests
             Click("btnOk");
 
             Assert.Equal(new double[] { 9, 1, 3, 7, 2, 4 }, Limits(profile.getZone(1)));
+            Assert.Equal(DialogResult.None, dialog.DialogResult);
         }
 
         [Fact]
