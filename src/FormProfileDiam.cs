@@ -116,6 +116,7 @@ namespace VipApplication
                         g.DrawArc(Pens.Black, center - (int)radius / 2, center - (int)radius / 2, (int)radius, (int)radius, 0, 360);
                 }
             }
+            sb.Dispose();
         }
 
         private void trackBarA_ValueChanged(object sender, EventArgs e)
