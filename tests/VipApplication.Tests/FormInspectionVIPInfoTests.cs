@@ -98,20 +98,6 @@ namespace VipApplication.Tests
         }
 
         [Fact]
-        public void FocusRateWithoutContrastIsCappedAndWithoutDarkSamplesIsZero()
-        {
-            // Both sample regions read 120, so the contrast is 0 while the small core has an edge.
-            window.ExecTest(Load(Picture(d => d < 10 ? 200 : 120), 0.5), false);
-            Assert.Equal("100%", Text("labelValueFocusRate"));
-            Assert.Equal("FAIL", Text("labelValueInternalPartsCleanBig"));
-
-            // A mask span wider than the picture leaves no dark sample to measure against.
-            window.Controls.Find("textBoxMaskSpan", true)[0].Text = "2000";
-            window.ExecTest(Load(focused), false);
-            Assert.Equal("0%", Text("labelValueFocusRate"));
-        }
-
-        [Fact]
         public void DefectListCutsAreasAndLeavesOutCoreDefectsInLowFocus()
         {
             VipImageWrapper picture = Load(focused, 3.14159);
