@@ -21,16 +21,10 @@ namespace VipCliLib
         private int centerY;
         private List<double> defectAreas = new List<double>();
         private List<VipNativeWrapper.Zone> defectZones = new List<VipNativeWrapper.Zone>();
-        private bool coreOverlay;
-        private bool cladOverlay;
-        private bool defectOverlay;
-        private bool scratchOverlay;
-        private bool[] zoneOverlays;
 
         public VipImageWrapper(string imageFile, double pixelDensity)
         {
             this.pixelDensity = pixelDensity;
-            zoneOverlays = new bool[GetZoneCount()];
             using (Bitmap bitmap = new Bitmap(imageFile))
             {
                 width = bitmap.Width;
@@ -137,32 +131,27 @@ namespace VipCliLib
             }
         }
 
+        // The overlay calls do nothing: the stand-in has no overlay view.
         public void ShowCoreOverlay(bool show)
         {
-            coreOverlay = show;
         }
 
         public void ShowCladOverlay(bool show)
         {
-            cladOverlay = show;
         }
 
         public void ShowDefectOverlay(bool show)
         {
-            defectOverlay = show;
         }
 
         public void ShowScratchOverlay(bool show)
         {
-            scratchOverlay = show;
         }
 
         public void ShowZoneOverlay(int zone, bool show)
         {
-            zoneOverlays[zone] = show;
         }
 
-        /// <summary>Nothing to redraw: the stand-in has no overlay view.</summary>
         public void RefreshOverlay()
         {
         }
