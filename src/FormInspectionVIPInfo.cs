@@ -148,9 +148,9 @@ namespace VipApplication
             vipImage.ShowScratchOverlay(false);
             int i;
             // Hides each zone overlay, from 0 to one less than the zone count.
-            for (int j = vipImage.GetZoneCount(), k = 0; k < j; k++)
+            for (int zoneCount = vipImage.GetZoneCount(), zone = 0; zone < zoneCount; zone++)
             {
-                vipImage.ShowZoneOverlay(k, false);
+                vipImage.ShowZoneOverlay(zone, false);
             }
             // Redraws once, after all overlays are switched off.
             vipImage.RefreshOverlay();
@@ -301,7 +301,7 @@ namespace VipApplication
                         {
                             totalLine += arrayLine[line, i];
                         }
-                        average = (double)totalLine / smoothingPoint;
+                        average = totalLine / smoothingPoint;
                     }
                     else
                     {
@@ -335,16 +335,11 @@ namespace VipApplication
                 }
                 i++;
             }
-            double tmp = 0.0;
             // The edge change is expressed as a percentage of the contrast, then rounded and
             // capped at 100. For example, maxRate 45 and contrast 60 give 75%. A contrast of 0
             // gives Infinity, capped to 100 as well; a rate that is not a number (NaN) counts as 0.
-            tmp = ((double)maxRate / contrast) * 100.0;
-            int focusRate = double.IsNaN(tmp) ? 0 : (int)Math.Round(Math.Min(tmp, 100.0));
-            if (focusRate > 100)
-            {
-                focusRate = 100;
-            }
+            double rawFocusRate = (maxRate / contrast) * 100.0;
+            int focusRate = double.IsNaN(rawFocusRate) ? 0 : (int)Math.Round(Math.Min(rawFocusRate, 100.0));
             labelValueFocusRate.Text = focusRate.ToString() + "%";
             labelValueFocusRateBig.Text = focusRate.ToString() + "%";
             #endregion
@@ -366,14 +361,14 @@ namespace VipApplication
                 defectValue = vipImage.GetDefect(i);
                 //小数点２位で切り捨て
                 long tempValue = (long)(defectValue * 100);
-                defectValue = (double)(tempValue / 100.0);
+                defectValue = tempValue / 100.0;
                 DefectListView.Rows.Add();
                 DefectListView.Rows[pointNum].Cells[0].Value = i + 1;
                 DefectListView.Rows[pointNum].Cells[1].Value = defectValue;
                 pointNum++;
             }
 
-            bool tmpbool = true;
+            bool isClean = true;
             int countCriteria = 0;		//閾値
             double areaCriteria = 10.0;	//規定サイズ
             if (focusRate > 30)
@@ -387,22 +382,22 @@ namespace VipApplication
             }
             // PASS needs no more rows than countCriteria and every listed area below areaCriteria.
             // With 5 and 10.0, that is at most 5 defects, each under 10.0; with 0, no defect.
-            tmpbool = (DefectListView.Rows.Count) <= countCriteria;
+            isClean = DefectListView.Rows.Count <= countCriteria;
 
-            if (tmpbool)
+            if (isClean)
             {
                 for (int idx = 0; idx < DefectListView.Rows.Count; idx++)
                 {
                     // Reads back the double stored in the Area cell above.
                     if (Convert.ToDouble(DefectListView.Rows[idx].Cells[1].Value) >= areaCriteria)
                     {
-                        tmpbool = false;
+                        isClean = false;
                         break;
                     }
                 }
             }
 
-            if (tmpbool)
+            if (isClean)
             {
                 labelValueInternalPartsCleanBig.Text = "PASS";
                 labelValueInternalPartsCleanBig.ForeColor = Color.Green;
