@@ -16,7 +16,7 @@ namespace VipApplication
         /// <summary>
         /// Kept in micrometres while the sliders use tenths, so 4 µm equals 40 slider steps.
         /// </summary>
-        private int MIN_ZONE_THICKNESS = 4;     // µm
+        private const int MIN_ZONE_THICKNESS = 4;     // µm
         /// <summary>
         /// Set while the sliders are being loaded so the clamping handlers do not run against
         /// sliders still at their initial value.
@@ -69,14 +69,14 @@ namespace VipApplication
         }
 
         /// <summary>
-        /// Draws to scale, with 150 px spanning 250 µm. Each "radius" value is passed as the
-        /// bounding-box width, so it is a diameter in pixels.
+        /// Draws to scale, with 150 px spanning 250 µm. Each diameter in pixels is passed as the
+        /// bounding-box width.
         /// </summary>
         private void panelZoneView_Paint(object sender, PaintEventArgs e)
         {
             Graphics g = e.Graphics;
 
-            double radius = 0;
+            double diameter = 0;
 
             SolidBrush sb = new SolidBrush(Color.Black);
             int size      = 150;
@@ -86,34 +86,32 @@ namespace VipApplication
             sb.Color = Color.LightGray;
             // Always 150 px, the full 250 µm width. Each fill covers the one before it, so larger
             // circles must be drawn first.
-            radius = 250 * size / 250;
-            if ((int)radius > 0)
-                g.FillPie(sb, center - (int)radius / 2, center - (int)radius / 2, (int)radius, (int)radius, 0, 360);
+            diameter = 250 * size / 250;
+            if ((int)diameter > 0)
+                g.FillPie(sb, center - (int)diameter / 2, center - (int)diameter / 2, (int)diameter, (int)diameter, 0, 360);
 
             // ファイバ外径
             sb.Color = Color.DarkGray;
             // For example, a 125 µm cladding gives 125 * 150 / 250 = 75 px.
-            radius = profile.getCladdingDiameter() * size / 250.0;
-            if ((int)radius > 0)
-                g.FillPie(sb, center - (int)radius / 2, center - (int)radius / 2, (int)radius, (int)radius, 0, 360);
+            diameter = profile.getCladdingDiameter() * size / 250.0;
+            if ((int)diameter > 0)
+                g.FillPie(sb, center - (int)diameter / 2, center - (int)diameter / 2, (int)diameter, (int)diameter, 0, 360);
 
             // コア
             sb.Color = Color.White;
-            radius = profile.getCoreDiameter() * size / 250.0;
-            if ((int)radius > 0)
-                g.FillPie(sb, center - (int)radius / 2, center - (int)radius / 2, (int)radius, (int)radius, 0, 360);
+            diameter = profile.getCoreDiameter() * size / 250.0;
+            if ((int)diameter > 0)
+                g.FillPie(sb, center - (int)diameter / 2, center - (int)diameter / 2, (int)diameter, (int)diameter, 0, 360);
 
             int zoneCount = profile.getZoneCount();
             if (zoneCount > 0)
             {
                 for (int i = (zoneCount - 1); i >= 0; i--)
                 {
-                    Zone z = profile.getZone(i);
-
                     // Integer division truncates: 1250 (125.0 µm) and 1255 both give 75 px.
-                    radius = trackBars[i].Value * size / 2500;
-                    if (radius > 0)
-                        g.DrawArc(Pens.Black, center - (int)radius / 2, center - (int)radius / 2, (int)radius, (int)radius, 0, 360);
+                    diameter = trackBars[i].Value * size / 2500;
+                    if (diameter > 0)
+                        g.DrawArc(Pens.Black, center - (int)diameter / 2, center - (int)diameter / 2, (int)diameter, (int)diameter, 0, 360);
                 }
             }
             sb.Dispose();
