@@ -28,7 +28,7 @@ namespace VipApplication
 
         private delegate void CloseRequest();
         private delegate void ChangeFileName();
-        private delegate void ChangeFileNunber();
+        private delegate void ChangeFileNumber();
         private delegate void ChangeFileCount();
         private delegate void ChangeStatusStr();
 
@@ -66,7 +66,7 @@ namespace VipApplication
             // bar restarts at 0.
             fileCount = number;
 
-            this.Invoke(new ChangeFileNunber(changeFileNumber));
+            this.Invoke(new ChangeFileNumber(changeFileNumber));
         }
 
         public void setProcessFileCount(int count)
@@ -91,7 +91,7 @@ namespace VipApplication
         private void changeFileNumber()
         {
             // Each number is right-aligned to width 4, so 12 of 100 shows "  12 /  100".
-            lblProcessCount.Text = string.Format("{0,4} / {1,4}", (object)processCount, (object)fileCount);
+            lblProcessCount.Text = string.Format("{0,4} / {1,4}", processCount, fileCount);
 
             progressBar.Maximum = fileCount;
             progressBar.Value = 0;
@@ -99,7 +99,7 @@ namespace VipApplication
 
         private void changeFileCount()
         {
-            lblProcessCount.Text = string.Format("{0,4} / {1,4}", (object)processCount, (object)fileCount);
+            lblProcessCount.Text = string.Format("{0,4} / {1,4}", processCount, fileCount);
 
             // ProgressBar throws if Value exceeds Maximum, so the count must not go past the total
             // set by setProcessFileNumber.
