@@ -166,7 +166,8 @@ namespace VipApplication.Tests
         {
             window.ExecTest(Load(focused), false);
 
-            string[] lines = File.ReadAllText(Path.Combine(Application.StartupPath, "VipCheckDump.csv"))
+            string dump = Path.Combine(Application.StartupPath, "VipCheckDump.csv");
+            string[] lines = File.ReadAllText(dump)
                 .Split(new[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries);
             Assert.Equal(480, lines.Length);
             string[] row = lines[250].Split(',');
@@ -175,7 +176,6 @@ namespace VipApplication.Tests
             Assert.Equal("40", row[0]);
 
             // Where the dump cannot be written, the test still shows its result.
-            string dump = Path.Combine(Application.StartupPath, "VipCheckDump.csv");
             File.Delete(dump);
             Directory.CreateDirectory(dump);
             try
